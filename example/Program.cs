@@ -4,7 +4,7 @@
 using System.Reflection;
 using UnityEngine;
 
-var loader = new LanguageLoader { IndexSize = 57 };
+var loader = new LanguageLoader { IndexSize = 58 };
 var appCount = new AppCount();
 
 // The engine finds Start and Update by reflection, whatever their access.

@@ -24,9 +24,9 @@ public class LanguageLoader : MonoBehaviour
 	{
 	   
 
-	   // All tables share IndexSize as their length. It must be at least 57, because the menu
-	   // tables are written up to index 56. Otherwise Start throws an index error before any
-	   // language is restored.
+	   // All tables share IndexSize as their length. It must be exactly 58: the menu tables are
+	   // written up to index 57, so a smaller size throws an index error before any language is
+	   // restored, and every index past 57 maps to LANG0 and writes an empty text over it.
 	   UpdateLanguageComplete=new bool[IndexSize];
 	
 	     USA=new string[IndexSize];
@@ -65,7 +65,7 @@ public class LanguageLoader : MonoBehaviour
      UN_KEY_COMMONLANG[45]=45; UN_KEY_COMMONLANG[46]=99; UN_KEY_COMMONLANG[47]=99;UN_KEY_COMMONLANG[48]=48; 
      UN_KEY_COMMONLANG[49]=49; UN_KEY_COMMONLANG[50]=50; UN_KEY_COMMONLANG[51]=51; UN_KEY_COMMONLANG[52]=52; 
      UN_KEY_COMMONLANG[53]=53; UN_KEY_COMMONLANG[54]=54; UN_KEY_COMMONLANG[55]=55; UN_KEY_COMMONLANG[56]=56; 
-     UN_KEY_COMMONLANG[56]=57;
+     UN_KEY_COMMONLANG[57]=57;
     /// USA Language
 	   USA[0]="Play"; USA[1]="Quit"; USA[2]="Feedback"; USA[3]="Options";
 	 USA[4]="Next Episode"; USA[5]="Language"; USA[6]="Cancel";USA[7]="Save";
@@ -86,7 +86,7 @@ public class LanguageLoader : MonoBehaviour
 	USA[55]="Congratulations";
 
 	USA[56]="Times Up";
-	USA[56]="Previous Episode";
+	USA[57]="Previous Episode";
     ///spanish
 
 	 Spanish[0]="Jugar";Spanish[1]="Salir";Spanish[2]="Feedback";Spanish[3]="Opciones";
@@ -108,7 +108,7 @@ public class LanguageLoader : MonoBehaviour
 	Spanish[55]="Enhorabuena";
 
 	Spanish[56]="Se acabó el tiempo";
-	Spanish[56]="Anterior Episodio";
+	Spanish[57]="Anterior Episodio";
     ///Portuguese
 
 	 Portuguese[0]="Jogar";Portuguese[1]="Abandonar";Portuguese[2]="Comentarios";Portuguese[3]="Opções";
@@ -130,7 +130,7 @@ public class LanguageLoader : MonoBehaviour
 	Portuguese[55]="Parabéns";
 
 	Portuguese[56]="Tiempo Esgotado";
-	Portuguese[56]="Anterior Episódio";
+	Portuguese[57]="Anterior Episódio";
 	// Line number within its scene. It starts again from 0 at each new scene, e.g. index 6 is line
 	// 0 of scene 11. Together with SceenKey it forms the English dialogue key.
 	UN_KEY[0]=0;UN_KEY[1]=1;UN_KEY[2]=2;UN_KEY[3]=3;UN_KEY[4]=4;UN_KEY[5]=5;UN_KEY[6]=0;

@@ -16,7 +16,7 @@ public class LanguageLoaderTests
 
     static LanguageLoader Launch()
     {
-        var loader = new LanguageLoader { IndexSize = 57 };
+        var loader = new LanguageLoader { IndexSize = 58 };
         Call(loader, "Start");
         Call(new AppCount(), "Start");
         Call(loader, "Update");
@@ -37,6 +37,8 @@ public class LanguageLoaderTests
 
         Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
         Assert.Equal("Total Score", PlayerPrefs.GetString("LANG99"));
+        Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+        Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
         Assert.Equal("It seems as if he was driving when he called.\t", PlayerPrefs.GetString("11DialogGet0"));
         Assert.Equal(1, PlayerPrefs.GetInt("11CharGet0"));
         Assert.Equal(2, PlayerPrefs.GetInt("GetTotalDialog4"));
